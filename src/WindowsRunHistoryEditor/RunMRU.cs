@@ -1,0 +1,621 @@
+using System;
+using Microsoft.Win32;
+using System.Security.AccessControl;
+
+namespace WindowsRunHistoryEditor
+{
+    /// <summary>
+    /// this class will interact with Registry
+    /// </summary>
+    internal sealed class RunMRU
+    {
+        // path of registry key that save Windows Run history
+        const string KeyPath = "Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\RunMRU";
+
+        //
+        // set or get Entry
+        //
+        #region "Entry section"
+        public static string Entry1
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("a", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("a", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("a", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry2
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("b", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("b", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("b", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry3
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("c", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("c", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("c", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry4
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("d", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("d", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("d", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry5
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("e", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("e", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("e", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry6
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("f", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("f", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("f", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry7
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("g", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("g", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("g", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry8
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("h", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("h", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("h", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry9
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("i", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("i", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("i", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry10
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("j", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("j", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("j", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry11
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("k", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("k", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("k", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry12
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("l", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("l", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("l", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry13
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("m", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("m", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("m", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry14
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("n", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("n", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("n", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry15
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("o", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("o", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("o", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry16
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("p", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("p", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("p", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry17
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("q", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("q", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("q", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry18
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("r", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("r", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("r", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry19
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("s", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("s", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("s", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry20
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("t", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("t", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("t", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry21
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("u", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("u", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("u", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry22
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("v", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("v", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("v", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry23
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("w", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("w", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("w", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry24
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("x", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("x", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("x", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry25
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("y", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("y", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("y", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+
+        public static string Entry26
+        {
+            get
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+                return rkey.GetValue("z", "").ToString().Replace("\\1", "");
+            }
+            set
+            {
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    rkey.SetValue("z", value + "\\1", RegistryValueKind.String);
+                }
+                else
+                {
+                    rkey.DeleteValue("z", false);
+                }
+                rkey.SetValue("MRUList", "abcdefghijklmnopqrstuvwxyz", RegistryValueKind.String);
+                rkey.Close();
+            }
+        }
+        #endregion
+
+        // disable create instance this class
+        private RunMRU() { }
+    }
+}
