@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Win32;
 using System.Security.AccessControl;
+using System.Text.RegularExpressions;
 
 namespace WindowsRunHistoryEditor
 {
@@ -21,11 +22,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("a", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("a", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("a", value + "\\1", RegistryValueKind.String);
@@ -44,11 +45,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("b", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("b", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("b", value + "\\1", RegistryValueKind.String);
@@ -67,11 +68,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("c", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("c", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("c", value + "\\1", RegistryValueKind.String);
@@ -90,11 +91,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("d", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("d", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("d", value + "\\1", RegistryValueKind.String);
@@ -113,11 +114,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("e", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("e", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("e", value + "\\1", RegistryValueKind.String);
@@ -136,11 +137,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("f", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("f", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("f", value + "\\1", RegistryValueKind.String);
@@ -159,11 +160,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("g", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("g", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("g", value + "\\1", RegistryValueKind.String);
@@ -182,11 +183,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("h", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("h", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("h", value + "\\1", RegistryValueKind.String);
@@ -205,11 +206,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("i", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("i", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("i", value + "\\1", RegistryValueKind.String);
@@ -228,11 +229,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("j", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("j", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("j", value + "\\1", RegistryValueKind.String);
@@ -251,11 +252,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("k", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("k", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("k", value + "\\1", RegistryValueKind.String);
@@ -274,11 +275,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("l", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("l", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("l", value + "\\1", RegistryValueKind.String);
@@ -297,11 +298,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("m", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("m", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("m", value + "\\1", RegistryValueKind.String);
@@ -320,11 +321,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("n", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("n", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("n", value + "\\1", RegistryValueKind.String);
@@ -343,11 +344,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("o", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("o", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("o", value + "\\1", RegistryValueKind.String);
@@ -366,11 +367,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("p", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("p", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("p", value + "\\1", RegistryValueKind.String);
@@ -389,11 +390,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("q", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("q", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("q", value + "\\1", RegistryValueKind.String);
@@ -412,11 +413,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("r", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("r", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("r", value + "\\1", RegistryValueKind.String);
@@ -435,11 +436,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("s", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("s", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("s", value + "\\1", RegistryValueKind.String);
@@ -458,11 +459,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("t", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("t", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("t", value + "\\1", RegistryValueKind.String);
@@ -481,11 +482,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("u", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("u", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("u", value + "\\1", RegistryValueKind.String);
@@ -504,11 +505,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("v", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("v", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("v", value + "\\1", RegistryValueKind.String);
@@ -527,11 +528,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("w", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("w", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("w", value + "\\1", RegistryValueKind.String);
@@ -550,11 +551,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("x", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("x", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("x", value + "\\1", RegistryValueKind.String);
@@ -573,11 +574,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("y", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("y", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("y", value + "\\1", RegistryValueKind.String);
@@ -596,11 +597,11 @@ namespace WindowsRunHistoryEditor
             get
             {
                 RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
-                return rkey.GetValue("z", "").ToString().Replace("\\1", "");
+                return rkey == null ? "" : Regex.Replace(rkey.GetValue("z", "").ToString(), @"\\1$", "");
             }
             set
             {
-                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
+                RegistryKey rkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(KeyPath, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 if (!string.IsNullOrEmpty(value))
                 {
                     rkey.SetValue("z", value + "\\1", RegistryValueKind.String);

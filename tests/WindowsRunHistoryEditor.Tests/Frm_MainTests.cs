@@ -76,12 +76,27 @@ namespace WindowsRunHistoryEditor.Tests {
         public void Start_ShowsTheEntriesWithoutTheirSuffix() {
             Seed("a", "notepad\\1");
             Seed("b", "calc\\1");
+            Seed("d", "C:\\1999\\setup.exe\\1");
             using (Frm_Main form = new Frm_Main()) {
                 form.Show();
                 Assert.Equal("notepad", Entry(form, 1).Text);
                 Assert.Equal("calc", Entry(form, 2).Text);
                 Assert.Equal("", Entry(form, 3).Text);
+                Assert.Equal("C:\\1999\\setup.exe", Entry(form, 4).Text);
             }
+        }
+
+        [Fact]
+        public void ReloadAndSave_WorkWhenTheKeyIsAbsent() {
+            Registry.CurrentUser.DeleteSubKeyTree(KeyPath);
+            using (Frm_Main form = new Frm_Main()) {
+                form.Show();
+                Field<Button>(form, "button_Reload").PerformClick();
+                Assert.Equal("", Entry(form, 1).Text);
+                Entry(form, 1).Text = "notepad";
+                Field<Button>(form, "button_Save").PerformClick();
+            }
+            Assert.Equal("notepad\\1", Value("a"));
         }
 
         [Fact]
